@@ -245,6 +245,77 @@ namespace LorreRa
         private string TextInfoTextText = "";
         private string TextInfoTextTitle = "";
 
+        public Form1()
+        {
+            InitializeComponent();
+            this.Icon = Properties.Resources.GalvaBex_256x256_hinten;
+
+            // Buttons nach Parameter-ID ablegen (leere Plaetze bleiben null)
+            Button[,] abuButtons = {
+                { buttonTouchThresholdGet, buttonTouchThresholdSet, buttonTouchThresholdCopy },                         // 0x01
+                { buttonStartupTimeGet, buttonStartupTimeSet, buttonStartupTimeCopy },                                  // 0x02
+                { buttonMaxOnDurationGet, buttonMaxOnDurationSet, buttonMaxOnDurationCopy },                            // 0x03
+                { buttonTouchDebugGet, buttonTouchDebugSet, buttonTouchDebugCopy },                                     // 0x04
+                { buttonOutputSetupGet, buttonOutputSetupSet, buttonOutputSetupCopy },                                  // 0x05
+                { buttonSwitchAtPressOrReleaseGet, buttonSwitchAtPressOrReleaseSet, buttonSwitchAtPressOrReleaseCopy }, // 0x06
+                { buttonOutputInvertGet, buttonOutputInvertSet, buttonOutputInvertCopy },                               // 0x07
+                { buttonButtonPushbuttonOrSwitchGet, buttonButtonPushbuttonOrSwitchSet, buttonButtonPushbuttonOrSwitchCopy }, // 0x08
+                { buttonLedInputSetupGet, buttonLedInputSetupSet, buttonLedInputSetupCopy },                            // 0x09
+                { buttonLedInvertGet, buttonLedInvertSet, buttonLedInvertCopy },                                        // 0x0A
+                { buttonLedVoltageTenthLowHighGet, buttonLedVoltageTenthLowHighSet, buttonLedVoltageTenthLowHighCopy }, // 0x0B
+                { buttonSwitchAutomaticOffTimeGet, buttonSwitchAutomaticOffTimeSet, buttonSwitchAutomaticOffTimeCopy }, // 0x0C
+                { buttonLedLagGet, buttonLedLagSet, buttonLedLagCopy },                                                 // 0x0D
+                { buttonLedPwmOffOnGet, buttonLedPwmOffOnSet, buttonLedPwmOffOnCopy },                                  // 0x0E
+                { buttonUserDataGet, buttonUserDataSet, buttonUserDataCopy },                                           // 0x0F
+                { buttonSerialNumberGet, _SERIAL_NUMBER_WRITEABLE ? buttonSerialNumberSet : null, _SERIAL_NUMBER_WRITEABLE ? buttonSerialNumberCopy : null }, // 0x10
+                { buttonHwVersionGet, null, null },                                                                     // 0x11
+                { buttonSwVersionGet, null, null },                                                                     // 0x12
+                { buttonConfigVersionGet, null, null },                                                                 // 0x13
+                { buttonMessageErrorGet, null, null },                                                                  // 0x14
+                { buttonResetSourceGet, null, null } };                                                                 // 0x15
+            for (Byte u08Id = _ID_TOUCH_THRESHOLD; u08Id <= _ID_RESET_SOURCE; u08Id++)
+            {
+                abuButtonsGet[u08Id] = abuButtons[u08Id - 1, 0];
+                abuButtonsSet[u08Id] = abuButtons[u08Id - 1, 1];
+                abuButtonsCopy[u08Id] = abuButtons[u08Id - 1, 2];
+            }
+            WerteFelderZuordnen();
+
+            // Rohdaten der UART nur bei Bedarf anzeigen
+            richTextBoxReceivedTextCom0.Visible = label4.Visible = _INPUT_UART_SHOW;
+            richTextBoxSendTextCom0.Visible = label1.Visible = _OUTPUT_UART_SHOW;
+            groupBoxComData.Visible = _INPUT_UART_SHOW || _OUTPUT_UART_SHOW;
+
+            // Seriennummer nur beschreibbar, wenn freigegeben
+            buttonSerialNumberSet.Enabled = buttonSerialNumberCopy.Enabled = numericUpDownSerialNumberSet.Enabled = _SERIAL_NUMBER_WRITEABLE;
+
+            // Nicht benoetigte Controls ausblenden
+            if (_HIDE_UNUSED_CONTROLS)
+            {
+                groupBoxLanguage.Visible = false;
+                hilfeAnzeigenToolStripMenuItem.Visible = false;
+                bestellnummernToolStripMenuItem.Visible = false;
+            }
+
+            timerConfigAll.Interval = _TIMER_INTERVAL_CONFIG_ALL;
+            timerGalvaBexRead.Interval = _TIMER_INTERVAL_GALVABEX_READ;
+            timerGalvaBexWrite.Interval = _TIMER_INTERVAL_GALVABEX_WRITE;
+            timerConfigModeStart.Interval = _TIMER_INTERVAL_CONFIGMODE_START;
+            textBoxSaveFileOwnText.MaxLength = (int)_TEXTBOX_MAX_LENGTH;
+
+            // Expertenmodus ist beim Start aus
+            ExpertenmodusSetzen(false);
+            TouchwerteInitialisieren();
+            TexteSetzen(Thread.CurrentThread.CurrentUICulture.Name);
+            StandardwerteSetzen();
+
+            // Die Materialwahl des Schwellenrechners aendert die berechnete Schwelle
+            radioButtonMaterialGlass.CheckedChanged += MaterialChanged;
+            radioButtonMaterialPlexiglas.CheckedChanged += MaterialChanged;
+            radioButtonOther.CheckedChanged += MaterialChanged;
+            buttonComPortRefresh_Click(this, EventArgs.Empty);
+        }
+
         #region Designer-Controls
         /// <summary>
         /// This is the only serial port, so only one request or response can be in progress at a
