@@ -112,7 +112,8 @@ namespace LorreRa.Tests
         // Schliesst die naechste MessageBox und liefert ihren Text ueber captured
         public static Timer CloseMessageBox(Action<string> captured)
         {
-            return OnDialog<Form>(f => { captured(f.Text + "|" + string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text))); f.Close(); },
+            // Monos MessageBox zeichnet den Text selbst: alle Textfelder des Fensters einsammeln
+            return OnDialog<Form>(f => { captured(f.Text + "|" + string.Join("|", f.GetType().GetFields(Flags).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)))); f.Close(); },
                 f => !(f is ConfigChoose));
         }
 
