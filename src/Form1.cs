@@ -313,6 +313,8 @@ namespace LorreRa
             radioButtonMaterialGlass.CheckedChanged += MaterialChanged;
             radioButtonMaterialPlexiglas.CheckedChanged += MaterialChanged;
             radioButtonOther.CheckedChanged += MaterialChanged;
+            // Die Simulation zeigt den Ausgang gemaess Invertierung
+            radioButtonOutputInvertShowInvert.CheckedChanged += radioButtonButtonOutputSetupShowOff_CheckedChanged;
             buttonComPortRefresh_Click(this, EventArgs.Empty);
         }
 
