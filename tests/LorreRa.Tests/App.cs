@@ -117,16 +117,25 @@ namespace LorreRa.Tests
                 f => !(f is ConfigChoose));
         }
 
-        // Verbindet mit dem Stand-in und beantwortet die Konfigurationswahl mit dem Button choose
-        public void Connect(string port, string choose = "buttonUseSet")
+        // Verbindet mit dem Stand-in und beantwortet die Konfigurationswahl mit dem Button choose (null: keine erwartet)
+        public void Connect(string port, string choose = "buttonUseSet", bool dontShowAgain = false)
         {
             Click("buttonComPortRefresh");
             var combo = Get<ComboBox>("comboBoxCom0");
             combo.SelectedItem = port;
             Assert.Equal(port, combo.SelectedItem);
-            var dialog = OnDialog<ConfigChoose>(d => ((Button)d.Controls.Find(choose, true)[0]).PerformClick());
+            bool answered = choose == null;
+            if (!answered)
+            {
+                OnDialog<ConfigChoose>(d =>
+                {
+                    ((CheckBox)d.Controls.Find("checkBoxDontShowThis", true)[0]).Checked = dontShowAgain;
+                    ((Button)d.Controls.Find(choose, true)[0]).PerformClick();
+                    answered = true;
+                });
+            }
             Click("buttonConnectCom0");
-            WaitFor(() => Get<CheckBox>("checkBoxConfigModeConnected").Checked && !dialog.Enabled, "configuration mode");
+            WaitFor(() => Get<CheckBox>("checkBoxConfigModeConnected").Checked && answered, "configuration mode");
             WaitFor(() => Get<TextBox>("textBoxHwVersionShowVersion").Text != "", "versions");
         }
 
