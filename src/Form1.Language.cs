@@ -42,7 +42,14 @@ namespace LorreRa
                 checkedListBoxTouchValues.SetItemChecked(i, fChecked);
                 seriesArray[i].Name = checkedListBoxTouchValues.Items[i].ToString();
             }
+            // die Meldung im Ereignisfeld in der neuen Sprache wiederholen, wenn sie ein Laufzeittext ist
+            System.Reflection.FieldInfo fieldEventText = Array.Find(typeof(Form1).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic),
+                f => f.FieldType == typeof(string) && f.Name.StartsWith("Text") && (string)f.GetValue(this) == richTextBoxEventText.Text);
             TexteSetzen(sKultur);
+            if (fieldEventText != null)
+            {
+                EventText((string)fieldEventText.GetValue(this));
+            }
             // zustandsabhaengige Texte
             buttonConnectCom0.Text = serialPortCom0.IsOpen ? TextButtonConnectCom0Close : TextButtonConnectCom0Connect;
             buttonTouchValuePause.Text = fTouchwertePause ? TextButtonTouchValueResume : TextButtonTouchValuePause;

@@ -22,6 +22,7 @@ namespace LorreRa.Tests
                     app.Connect(device.Port);
                     app.Num("numericUpDownTouchThresholdShow").Value = 77;
                     app.Menu("englishToolStripMenuItem");
+                    Assert.Equal("The GalvaBex is in configuration mode.", app.EventText);
                     Assert.True(app.Get<ToolStripMenuItem>("englishToolStripMenuItem").Checked);
                     Assert.Equal("File", app.Get<ToolStripMenuItem>("dateiToolStripMenuItem").Text);
                     Assert.Equal("Switch behaviour", app.Get<TabPage>("tabPageSwitchBehaviour").Text);
