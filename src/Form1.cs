@@ -313,6 +313,7 @@ namespace LorreRa
             radioButtonMaterialGlass.CheckedChanged += MaterialChanged;
             radioButtonMaterialPlexiglas.CheckedChanged += MaterialChanged;
             radioButtonOther.CheckedChanged += MaterialChanged;
+            SchwelleBerechnen();
             // Die Simulation zeigt den Ausgang gemaess Invertierung
             radioButtonOutputInvertShowInvert.CheckedChanged += radioButtonButtonOutputSetupShowOff_CheckedChanged;
             buttonComPortRefresh_Click(this, EventArgs.Empty);
