@@ -84,37 +84,21 @@ namespace LorreRa
             StandardwerteSetzen();
         }
 
+        // Die Standardwerte (in Show-Einheiten) als Parameterwerte in die Show-Controls
         private void StandardwerteSetzen()
         {
-            fShowSetzen = true;
-            WertSetzen(numericUpDownTouchThresholdShow, _TOUCH_THRESHOLD_DEFAULT);
-            WertSetzen(numericUpDownStartupTimeShow, _STARTUP_TIME_DEFAULT);
-            radioButtonMaxOnDurationShowOn.Checked = _MAX_ON_DURATION_DEFAULT != 0;
-            radioButtonMaxOnDurationShowOff.Checked = _MAX_ON_DURATION_DEFAULT == 0;
-            WertSetzen(numericUpDownMaxOnDurationShow, _MAX_ON_DURATION_DEFAULT);
-            radioButtonButtonOutputSetupShowDigital.Checked = true;
-            WertSetzen(numericUpDownButtonOutputSetupShowRepeatTime, _OUTPUT_SETUP_SHOW_REPEAT_TIME_DEFAULT);
-            radioButtonSwitchAtPressOrReleaseShowPress.Checked = true;
-            radioButtonOutputInvertShowNormal.Checked = true;
-            radioButtonButtonPushbuttonOrSwitchShowPushbutton.Checked = true;
-            radioButtonLedInputSetupShowInternal.Checked = true;
-            radioButtonLedInputSetupShowExternalDigital.Checked = true;
-            radioButtonLedInputSetupShowInternalBlockingOff.Checked = true;
-            radioButtonLedInvertShowNormal.Checked = true;
-            WertSetzen(numericUpDownLedVoltageTenthLowHighShowLow, _LED_VOLTAGE_LOW_HIGH_SHOW_LOW_DEFAULT);
-            WertSetzen(numericUpDownLedVoltageTenthLowHighShowHigh, _LED_VOLTAGE_LOW_HIGH_SHOW_HIGH_DEFAULT);
-            radioButtonSwitchAutomaticOffTimeShowOn.Checked = _AUTOMATIC_OFF_TIME_DEFAULT != 0;
-            radioButtonSwitchAutomaticOffTimeShowOff.Checked = _AUTOMATIC_OFF_TIME_DEFAULT == 0;
-            dateTimePickerSwitchAutomaticOffTimeShow.Value = dateTimePickerSwitchAutomaticOffTimeShow.MinDate.AddSeconds(_AUTOMATIC_OFF_TIME_DEFAULT);
-            radioButtonSwitchAutomaticOffTimeShowRetrigger.Checked = true;
-            radioButtonLedLagShowOn.Checked = _LED_LAG_SHOW_DEFAULT != 0;
-            radioButtonLedLagShowOff.Checked = _LED_LAG_SHOW_DEFAULT == 0;
-            WertSetzen(numericUpDownLedLagShow, _LED_LAG_SHOW_DEFAULT);
-            WertSetzen(numericUpDownLedPwmOffOnShowOff, _LED_PWM_OFF_ON_SHOW_OFF_DEFAULT);
-            WertSetzen(numericUpDownLedPwmOffOnShowOn, _LED_PWM_OFF_ON_SHOW_ON_DEFAULT);
-            WertSetzen(numericUpDownUserDataShow, _USER_DATA_DEFAULT);
-            fShowSetzen = false;
-            ShowPanelsAktualisieren();
+            UInt16[] au16Werte = new UInt16[_ID_USER_DATA + 1];
+            au16Werte[_ID_TOUCH_THRESHOLD] = _TOUCH_THRESHOLD_DEFAULT;
+            au16Werte[_ID_STARTUP_TIME] = _STARTUP_TIME_DEFAULT * 10;
+            au16Werte[_ID_MAX_ON_DURATION] = _MAX_ON_DURATION_DEFAULT * 5;
+            au16Werte[_ID_OUTPUT_SETUP] = (1 << 8) | _OUTPUT_SETUP_SHOW_REPEAT_TIME_DEFAULT;   // digital
+            au16Werte[_ID_LED_INPUT_SETUP] = _LED_INPUT_INTERNAL;
+            au16Werte[_ID_LED_VOLTAGE_TENTH_LOW_HIGH] = (_LED_VOLTAGE_LOW_HIGH_SHOW_LOW_DEFAULT * 10 << 8) | _LED_VOLTAGE_LOW_HIGH_SHOW_HIGH_DEFAULT * 10;
+            au16Werte[_ID_SWITCH_AUTOMATIC_OFF_TIME] = _AUTOMATIC_OFF_TIME_DEFAULT;
+            au16Werte[_ID_LED_LAG] = _LED_LAG_SHOW_DEFAULT;
+            au16Werte[_ID_LED_PWM_OFF_ON] = (UInt16)((ProzentZuPwm(_LED_PWM_OFF_ON_SHOW_OFF_DEFAULT) << 8) | ProzentZuPwm(_LED_PWM_OFF_ON_SHOW_ON_DEFAULT));
+            au16Werte[_ID_USER_DATA] = _USER_DATA_DEFAULT;
+            ShowAusParameter(au16Werte);
             EventText(TextDefaultSet);
         }
 

@@ -354,8 +354,6 @@ namespace LorreRa
                     // der GalvaBex startet neu und verlaesst den Konfigurationsmodus
                     KonfigurationsmodusAnzeigen(false, false);
                     break;
-                case _ID_CLEAR_CONFIG:
-                    break;
                 case _ID_BUTTON_ON:
                     ButtonZustandEmpfangen(u16Wert != 0);
                     break;
