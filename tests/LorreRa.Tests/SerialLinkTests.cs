@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace LorreRa.Tests
 {
@@ -76,6 +77,33 @@ namespace LorreRa.Tests
                     Assert.Equal(200, app.Num("numericUpDownStartupTimeSet").Value);
                     Assert.Equal(191, app.Num("numericUpDownLedPwmOffOnOnSet").Value);
                     Assert.Equal(1, app.Num("numericUpDownLedInputSetupSet").Value);
+
+                    app.Num("numericUpDownUserDataSet").Value = 321;
+                    app.Click("buttonConfigAllSet");
+                    App.WaitFor(() => !app.Get<Timer>("timerConfigAll").Enabled, "config all set", 20000);
+                    app.Click("buttonUserDataGet");
+                    App.WaitFor(() => app.Num("numericUpDownUserDataGet").Value == 321, "user data 321");
+                }
+            });
+        }
+
+        [Fact]
+        public void ConfigAllStopsAfterTooManyMissingAnswers()
+        {
+            Ui.Run(() =>
+            {
+                using (var app = new App())
+                {
+                    app.Connect(device.Port);
+                    app.Menu("einschaltenToolStripMenuItem");
+                    // ausserhalb des Konfigurationsmodus antwortet der GalvaBex nur auf 00
+                    app.Click("buttonSendConfigModeOff");
+                    App.WaitFor(() => !app.Get<CheckBox>("checkBoxConfigModeConnected").Checked, "configuration mode left");
+                    app.Click("buttonConfigAllGet");
+                    App.WaitFor(() => !app.Get<Timer>("timerConfigAll").Enabled, "config all stopped", 20000);
+                    Assert.Equal(app.Get<string>("TextConnectCablePc"), app.EventText);
+                    Assert.False(app.Get<bool>("fConfigAllGetSet"));
+                    Assert.Equal(0, app.Num("numericUpDownTouchThresholdGet").Value);
                 }
             });
         }
