@@ -175,8 +175,9 @@ namespace LorreRa
             buttonConnectCom0.Text = TextButtonConnectCom0Close;
             EventText(TextComPortConnectedFirstPart + serialPortCom0.PortName + TextComPortConnectedSecondPart);
             timerUART.Start();
+            // Konfigurationsmodus anfordern; timerConfigModeStart wiederholt, bis der GalvaBex antwortet
+            Senden(_COMMAND_SET, _ID_CONFIG_MODE, 1);
             timerConfigModeStart.Start();
-            timerConfigModeStart_Tick(this, EventArgs.Empty);
         }
 
         private void VerbindungSchliessen()
