@@ -565,9 +565,9 @@ namespace LorreRa
             NachrichtenStarten(timer);
         }
 
+        // Die Aufrufer haben fConfigAllGetSet gesetzt und die Nachrichten eingereiht
         private void NachrichtenStarten(System.Windows.Forms.Timer timer)
         {
-            fConfigAllGetSet = true;
             u08FehlendeAntworten = 0;
             fAntwortErhalten = true;
             timer.Start();
