@@ -45,18 +45,18 @@ namespace LorreRa
         private const Int32 _WAIT_TIME_BETWEEN_BYTES = 10;
 
         // Timer-Intervalle
-        private const Int32 _TIMER_INTERVAL_CONFIG_ALL   = 100;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
+        private const Int32 _TIMER_INTERVAL_CONFIG_ALL   = 200;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
         /// <summary>
         /// Like the config-all interval above, this read timeout has to cover the per-byte send
         /// delay for a whole message plus the real transfer time. Lowering _WAIT_TIME_BETWEEN_BYTES
         /// or raising _MESSAGE_LENGTH changes that budget.
         /// </summary>
-        private const Int32 _TIMER_INTERVAL_GALVABEX_READ  = 100;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
+        private const Int32 _TIMER_INTERVAL_GALVABEX_READ  = 200;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
         /// <summary>
         /// This write timeout has the same timing budget as the read interval. Keep the two in step
         /// when the byte delay or the message length changes.
         /// </summary>
-        private const Int32 _TIMER_INTERVAL_GALVABEX_WRITE = 100;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
+        private const Int32 _TIMER_INTERVAL_GALVABEX_WRITE = 200;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
 
         // Zeiten der nebenstehenden Dienste
         private const Int32 _TIMER_INTERVAL_CONFIGMODE_START = 1000;   // muss groesser Sein als Wartezeit zwischen zwei Bytes * Anzahl Bytes einer Nachricht und  echte Transferzeit; ist Zeit, bis die Datenuebertragung hergestellt sein muss
@@ -554,7 +554,7 @@ namespace LorreRa
         private CheckBox checkBoxConfigModeSaved;
         private CheckBox checkBoxConfigModeConnected;
         /// <summary>
-        /// Its interval is _TIMER_INTERVAL_CONFIGMODE_START (1000 ms), which is longer than the 100
+        /// Its interval is _TIMER_INTERVAL_CONFIGMODE_START (1000 ms), which is longer than the 200
         /// ms read and write timeouts.
         /// </summary>
         private System.Windows.Forms.Timer timerConfigModeStart;

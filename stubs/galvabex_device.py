@@ -156,10 +156,12 @@ def main():
     device, buffer, next_sample = Device(args.serial), bytearray(), time.time()
 
     def send(data):
-        try:
-            os.write(master, data)
-        except BlockingIOError:
-            pass  # niemand liest: verwerfen
+        for b in data:
+            time.sleep(10 / 4800)  # wie die echte Leitung: 4800 Baud, 10 Bit je Byte
+            try:
+                os.write(master, bytes([b]))
+            except BlockingIOError:
+                pass  # niemand liest: verwerfen
 
     while True:
         readable, _, _ = select.select([master], [], [], 0.05)
