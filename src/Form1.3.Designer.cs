@@ -307,7 +307,7 @@ namespace LorreRa
             this.buttonLedInputSetupSet.UseVisualStyleBackColor = true;
             this.buttonLedInputSetupSet.Click += new System.EventHandler(this.buttonLedInputSetupSet_Click);
             resources.ApplyResources(this.numericUpDownLedInputSetupSet, "numericUpDownLedInputSetupSet");
-            this.numericUpDownLedInputSetupSet.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            this.numericUpDownLedInputSetupSet.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.numericUpDownLedInputSetupSet.Name = "numericUpDownLedInputSetupSet";
             toolTipForAll.SetToolTip(this.numericUpDownLedInputSetupSet, resources.GetString("numericUpDownLedInputSetupSet.ToolTip"));
             resources.ApplyResources(this.buttonLedInputSetupGet, "buttonLedInputSetupGet");
@@ -431,7 +431,7 @@ namespace LorreRa
             this.numericUpDownOutputSetupRepeatGet.Name = "numericUpDownOutputSetupRepeatGet";
             toolTipForAll.SetToolTip(this.numericUpDownOutputSetupRepeatGet, resources.GetString("numericUpDownOutputSetupRepeatGet.ToolTip"));
             resources.ApplyResources(this.numericUpDownOutputSetupRepeatSet, "numericUpDownOutputSetupRepeatSet");
-            this.numericUpDownOutputSetupRepeatSet.Maximum = new decimal(new int[] { 2, 0, 0, 0 });
+            this.numericUpDownOutputSetupRepeatSet.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.numericUpDownOutputSetupRepeatSet.Name = "numericUpDownOutputSetupRepeatSet";
             toolTipForAll.SetToolTip(this.numericUpDownOutputSetupRepeatSet, resources.GetString("numericUpDownOutputSetupRepeatSet.ToolTip"));
             resources.ApplyResources(this.buttonOutputSetupCopy, "buttonOutputSetupCopy");

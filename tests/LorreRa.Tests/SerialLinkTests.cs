@@ -61,6 +61,9 @@ namespace LorreRa.Tests
                 {
                     app.Connect(device.Port);
                     app.Menu("einschaltenToolStripMenuItem");
+                    // Wiederholzeit 10 und interne Sperre (Bit 7) muessen Copy und Set ueberstehen
+                    app.Call("Senden", 'S', (byte)0x05, (ushort)0x010A);
+                    app.Call("Senden", 'S', (byte)0x09, (ushort)0x81);
                     app.Click("buttonConfigAllGet");
                     App.WaitFor(() => !app.Get<Timer>("timerConfigAll").Enabled, "config all", 20000);
                     // Werkswerte des Stand-ins
@@ -76,7 +79,8 @@ namespace LorreRa.Tests
                     app.Click("buttonConfigAllCopy");
                     Assert.Equal(200, app.Num("numericUpDownStartupTimeSet").Value);
                     Assert.Equal(191, app.Num("numericUpDownLedPwmOffOnOnSet").Value);
-                    Assert.Equal(1, app.Num("numericUpDownLedInputSetupSet").Value);
+                    Assert.Equal(0x81, app.Num("numericUpDownLedInputSetupSet").Value);
+                    Assert.Equal(10, app.Num("numericUpDownOutputSetupRepeatSet").Value);
 
                     app.Num("numericUpDownUserDataSet").Value = 321;
                     app.Click("buttonConfigAllSet");
