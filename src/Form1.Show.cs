@@ -180,7 +180,8 @@ namespace LorreRa
             radioButtonLedInputSetupShowInternal.Checked = iLed == _LED_INPUT_INTERNAL;
             radioButtonLedInputSetupShowExternal.Checked = iLed >= _LED_INPUT_EXTERNAL_DIGITAL && iLed <= _LED_INPUT_EXTERNAL_A1;
             radioButtonLedInputSetupShowExternalUart.Checked = iLed == _LED_INPUT_EXTERNAL_UART;
-            radioButtonLedInputSetupShowExternalDigital.Checked = iLed == _LED_INPUT_EXTERNAL_DIGITAL;
+            // ohne analoge Wahl gilt Digital, wie LedInputSetupShow es sendet
+            radioButtonLedInputSetupShowExternalDigital.Checked = iLed != _LED_INPUT_EXTERNAL_A0 && iLed != _LED_INPUT_EXTERNAL_A1;
             radioButtonLedInputSetupShowExternalAnalogA0.Checked = iLed == _LED_INPUT_EXTERNAL_A0;
             radioButtonLedInputSetupShowExternalAnalogA1.Checked = iLed == _LED_INPUT_EXTERNAL_A1;
             radioButtonLedInputSetupShowInternalBlockingOn.Checked = (au16Werte[_ID_LED_INPUT_SETUP] & _LED_INPUT_SETUP_INTERNAL_BLOCKING) != 0;

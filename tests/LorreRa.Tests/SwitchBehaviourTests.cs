@@ -167,8 +167,9 @@ namespace LorreRa.Tests
                     app.Radio("radioButtonLedInputSetupShowInternal").Checked = true;
                     Assert.True(enabled("panelLedLagShow"));
                     Assert.False(enabled("panelLedInputSetupShowExternal"));
+                    // nach den Standardwerten (intern) steht Extern auf Digital, wie es gesendet wird
                     app.Radio("radioButtonLedInputSetupShowExternal").Checked = true;
-                    app.Radio("radioButtonLedInputSetupShowExternalDigital").Checked = true;
+                    Assert.True(app.Radio("radioButtonLedInputSetupShowExternalDigital").Checked);
                     Assert.True(enabled("panelLedInputSetupShowExternal"));
                     Assert.False(enabled("panelLedVoltageTenthLowHighShow"));
                     Assert.False(enabled("panelLedLagShow"));
