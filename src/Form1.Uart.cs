@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.IO.Ports;
 using System.Text;
 using System.Threading;
@@ -197,6 +198,13 @@ namespace LorreRa
             KonfigurationsmodusAnzeigen(false, false);
         }
 
+        // Kabel gezogen oder GalvaBex weg: die Schnittstelle schliessen, statt das Programm abstuerzen zu lassen
+        private void LeitungVerloren()
+        {
+            VerbindungSchliessen();
+            EventText(TextConnectCablePc);
+        }
+
         /////////////////////////////////////////////////////////
         // Nachrichten aufbauen, senden, empfangen
 
@@ -224,10 +232,18 @@ namespace LorreRa
             }
             au08LetzteNachricht = au08Nachricht;
             fAntwortErhalten = false;
-            for (int i = 0; i < au08Nachricht.Length; i++)
+            try
             {
-                serialPortCom0.Write(au08Nachricht, i, 1);
-                Thread.Sleep(_WAIT_TIME_BETWEEN_BYTES);
+                for (int i = 0; i < au08Nachricht.Length; i++)
+                {
+                    serialPortCom0.Write(au08Nachricht, i, 1);
+                    Thread.Sleep(_WAIT_TIME_BETWEEN_BYTES);
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is TimeoutException)
+            {
+                LeitungVerloren();
+                return;
             }
             RohdatenAnzeigen(richTextBoxSendTextCom0, au08Nachricht);
         }
@@ -284,15 +300,23 @@ namespace LorreRa
             {
                 return;
             }
-            int iAnzahl = serialPortCom0.BytesToRead;
-            if (iAnzahl > 0)
+            try
             {
-                Byte[] au08Daten = new Byte[iAnzahl];
-                iAnzahl = serialPortCom0.Read(au08Daten, 0, iAnzahl);
-                for (int i = 0; i < iAnzahl; i++)
+                int iAnzahl = serialPortCom0.BytesToRead;
+                if (iAnzahl > 0)
                 {
-                    lu08Empfangspuffer.Add(au08Daten[i]);
+                    Byte[] au08Daten = new Byte[iAnzahl];
+                    iAnzahl = serialPortCom0.Read(au08Daten, 0, iAnzahl);
+                    for (int i = 0; i < iAnzahl; i++)
+                    {
+                        lu08Empfangspuffer.Add(au08Daten[i]);
+                    }
                 }
+            }
+            catch (IOException)
+            {
+                LeitungVerloren();
+                return;
             }
             while (lu08Empfangspuffer.Count >= _MESSAGE_LENGTH)
             {

@@ -165,6 +165,28 @@ namespace LorreRa.Tests
         }
 
         [Fact]
+        public void LostLineClosesTheConnectionAndAsksForTheCable()
+        {
+            Ui.Run(() =>
+            {
+                using (var app = new App())
+                {
+                    var lost = new Device();
+                    app.Connect(lost.Port);
+                    app.Menu("einschaltenToolStripMenuItem");
+                    // Kabel gezogen: Senden und Empfangen scheitern
+                    lost.Dispose();
+                    app.Click("buttonTouchThresholdGet");
+                    App.WaitFor(() => !app.Get<System.IO.Ports.SerialPort>("serialPortCom0").IsOpen, "connection closed");
+                    App.Pump(1000);
+                    Assert.Equal(app.Get<string>("TextConnectCablePc"), app.EventText);
+                    Assert.Equal(app.Get<string>("TextButtonConnectCom0Connect"), app.Get<Button>("buttonConnectCom0").Text);
+                    Assert.False(app.Get<CheckBox>("checkBoxConfigModeConnected").Checked);
+                }
+            });
+        }
+
+        [Fact]
         public void ConnectWithoutChosenPortShowsTheHint()
         {
             Ui.Run(() =>
