@@ -730,11 +730,11 @@ namespace LorreRa {
             // 
             resources.ApplyResources(this.trackBarTouchThresholdShow, "trackBarTouchThresholdShow");
             this.trackBarTouchThresholdShow.Maximum = 123;
-            this.trackBarTouchThresholdShow.Minimum = _WAIT_TIME_BETWEEN_BYTES;
+            this.trackBarTouchThresholdShow.Minimum = 10;
             this.trackBarTouchThresholdShow.Name = "trackBarTouchThresholdShow";
             this.trackBarTouchThresholdShow.TickStyle = System.Windows.Forms.TickStyle.None;
             this.toolTipForAll.SetToolTip(this.trackBarTouchThresholdShow, resources.GetString("trackBarTouchThresholdShow.ToolTip"));
-            this.trackBarTouchThresholdShow.Value = _WAIT_TIME_BETWEEN_BYTES;
+            this.trackBarTouchThresholdShow.Value = 10;
             this.trackBarTouchThresholdShow.ValueChanged += new System.EventHandler(this.trackBarTouchThresholdShow_ValueChanged);
             // 
             // buttonTouchThresholdShowCalc

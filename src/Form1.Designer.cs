@@ -838,7 +838,7 @@ namespace LorreRa
 			this.trackBarLedVoltageTenthLowHighShowHigh.Tag = "";
 			this.trackBarLedVoltageTenthLowHighShowHigh.TickStyle = System.Windows.Forms.TickStyle.None;
 			this.toolTipForAll.SetToolTip(this.trackBarLedVoltageTenthLowHighShowHigh, resources.GetString("trackBarLedVoltageTenthLowHighShowHigh.ToolTip"));
-			this.trackBarLedVoltageTenthLowHighShowHigh.Value = _WAIT_TIME_BETWEEN_BYTES;
+			this.trackBarLedVoltageTenthLowHighShowHigh.Value = 10;
 			this.trackBarLedVoltageTenthLowHighShowHigh.ValueChanged += new System.EventHandler(this.trackBarLedVoltageTenthLowHighShowHigh_ValueChanged);
 			// 
 			// labelLedVoltageTenthLowHighShowLowUnit
@@ -869,7 +869,7 @@ namespace LorreRa
 			this.numericUpDownLedVoltageTenthLowHighShowHigh.Name = "numericUpDownLedVoltageTenthLowHighShowHigh";
 			this.toolTipForAll.SetToolTip(this.numericUpDownLedVoltageTenthLowHighShowHigh, resources.GetString("numericUpDownLedVoltageTenthLowHighShowHigh.ToolTip"));
 			this.numericUpDownLedVoltageTenthLowHighShowHigh.Value = new decimal(new int[] {
-            _WAIT_TIME_BETWEEN_BYTES,
+            10,
             0,
             0,
             0});
