@@ -893,9 +893,9 @@ namespace LorreRa
 			this.numericUpDownLedVoltageTenthLowHighShowLow.Name = "numericUpDownLedVoltageTenthLowHighShowLow";
 			this.toolTipForAll.SetToolTip(this.numericUpDownLedVoltageTenthLowHighShowLow, resources.GetString("numericUpDownLedVoltageTenthLowHighShowLow.ToolTip"));
 			this.numericUpDownLedVoltageTenthLowHighShowLow.ValueChanged += new System.EventHandler(this.numericUpDownLedVoltageTenthLowHighShowLow_ValueChanged);
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
+			this.InitializeComponentSwitchBehaviour();
+			this.InitializeComponentExpertValues();
+			this.InitializeComponentTouchValuesCalculatorMenu();
 		}
 
 		#endregion

@@ -6,7 +6,7 @@ namespace LorreRa
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentExpertValues()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             resources.ApplyResources(this.buttonUserDataCopy, "buttonUserDataCopy");

@@ -1,7 +1,7 @@
 namespace LorreRa {
     partial class Form1
 {
-    private void InitializeComponentPart2()
+    private void InitializeComponentSwitchBehaviour()
     {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // 

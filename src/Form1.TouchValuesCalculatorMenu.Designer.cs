@@ -11,7 +11,7 @@ namespace LorreRa {
 		/// <summary>
 		/// Decimal bits {255,0,0,0} cap hardware-version and startup-time inputs at 255.
 		/// </summary>
-		private void InitializeComponentPart4() {
+		private void InitializeComponentTouchValuesCalculatorMenu() {
 			var resources = new System.ComponentModel.ComponentResourceManager(typeof (Form1));
 			var chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
 			var legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
