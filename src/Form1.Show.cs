@@ -70,8 +70,8 @@ namespace LorreRa
 
         private void radioButtonButtonPushbuttonOrSwitchShowPushbutton_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
         private void radioButtonSwitchAutomaticOffTimeShowOff_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
-        private void radioButtonLedInputSetupShowOff_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
-        private void radioButtonLedInputSetupShowInternal_CheckedChanged_1(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
+        private void radioButtonLedInputSetupShowOn_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
+        private void radioButtonLedInputSetupShowInternal_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
         private void radioButtonLedInputSetupShowExternal_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
         private void radioButtonLedInputSetupShowExternalUart_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }
         private void radioButtonLedInputSetupShowExternalDigital_CheckedChanged(object sender, EventArgs e) { ShowPanelsAktualisieren(); }

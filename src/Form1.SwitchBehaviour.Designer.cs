@@ -369,7 +369,7 @@ namespace LorreRa {
             this.radioButtonLedInputSetupShowInternal.TabStop = true;
             this.toolTipForAll.SetToolTip(this.radioButtonLedInputSetupShowInternal, resources.GetString("radioButtonLedInputSetupShowInternal.ToolTip"));
             this.radioButtonLedInputSetupShowInternal.UseVisualStyleBackColor = true;
-            this.radioButtonLedInputSetupShowInternal.CheckedChanged += new System.EventHandler(this.radioButtonLedInputSetupShowInternal_CheckedChanged_1);
+            this.radioButtonLedInputSetupShowInternal.CheckedChanged += new System.EventHandler(this.radioButtonLedInputSetupShowInternal_CheckedChanged);
             // 
             // radioButtonLedInputSetupShowOn
             // 
@@ -377,7 +377,7 @@ namespace LorreRa {
             this.radioButtonLedInputSetupShowOn.Name = "radioButtonLedInputSetupShowOn";
             this.toolTipForAll.SetToolTip(this.radioButtonLedInputSetupShowOn, resources.GetString("radioButtonLedInputSetupShowOn.ToolTip"));
             this.radioButtonLedInputSetupShowOn.UseVisualStyleBackColor = true;
-            this.radioButtonLedInputSetupShowOn.CheckedChanged += new System.EventHandler(this.radioButtonLedInputSetupShowOff_CheckedChanged);
+            this.radioButtonLedInputSetupShowOn.CheckedChanged += new System.EventHandler(this.radioButtonLedInputSetupShowOn_CheckedChanged);
             // 
             // panelLedInvertShow
             // 
