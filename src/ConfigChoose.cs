@@ -20,7 +20,7 @@ namespace LorreRa
             ResultMax
         }
         public EConfigChooseResult eResultChoose { get; set; }
-        public bool eResultShow { get; set; }
+        public bool fResultShow { get; set; }
 
         public ConfigChoose()
         {
@@ -31,8 +31,8 @@ namespace LorreRa
             // e.g. via the title bar.
             this.eResultChoose = EConfigChooseResult.ResultCurrent;
             // Set explicitly because assigning an unchanged Checked value does not raise
-            // CheckedChanged. This keeps eResultShow the inverse of the checkbox from the start.
-            this.eResultShow = !checkBoxDontShowThis.Checked;
+            // CheckedChanged. This keeps fResultShow the inverse of the checkbox from the start.
+            this.fResultShow = !checkBoxDontShowThis.Checked;
         }
         private void buttonStandard_Click(object sender, EventArgs e)
         {
@@ -57,7 +57,7 @@ namespace LorreRa
         private void checkBoxDontShowThis_CheckedChanged(object sender, EventArgs e)
         {
             // True means the dialog should be shown again.
-            this.eResultShow = !checkBoxDontShowThis.Checked;
+            this.fResultShow = !checkBoxDontShowThis.Checked;
         }
     }
 }

@@ -141,7 +141,7 @@ namespace LorreRa
             using (ConfigChoose configChoose = new ConfigChoose())
             {
                 configChoose.ShowDialog(this);
-                fConfigChooseAnzeigen = configChoose.eResultShow;
+                fConfigChooseAnzeigen = configChoose.fResultShow;
                 switch (configChoose.eResultChoose)
                 {
                     case ConfigChoose.EConfigChooseResult.ResultStandard:
