@@ -9,7 +9,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 namespace LorreRa {
 	public partial class Form1 : Form {
 		/// <summary>
-		/// Decimal bits {255,0,0,0} cap hardware-version and startup-time inputs at 255.
+		/// Rest des Reiters Expertenwerte, Reiter Touchwerte, Schwellenrechner und Kurzanleitung, COM-Port, Menue; schliesst das Layout ab.
 		/// </summary>
 		private void InitializeComponentTouchValuesCalculatorMenu() {
 			var resources = new System.ComponentModel.ComponentResourceManager(typeof (Form1));
